@@ -51,7 +51,7 @@ namespace GeneXus.Programs
       private short A21FEEMICdgDGISucur ;
       private short AV37FEIDDocTipoCFE ;
       private short A429TipoCFE ;
-      private int AV30fila ;
+      private long AV30fila ;
       private int A6FEIDDocNro ;
       /// <summary>
       /// This is the company id the procedure works with. A1EmpresaId below is the company id of
