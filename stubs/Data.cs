@@ -13,7 +13,6 @@ namespace GeneXus.Data
 {
     public interface IGxDataStore
     {
-        string Name { get; }
         DbConnection Connection { get; }
         void Close();
     }
@@ -23,23 +22,17 @@ namespace GeneXus.Data
         private readonly string connectionString;
         private DbConnection connection;
 
-        public GxDataStore(string name, string connectionString)
+        public GxDataStore(string connectionString)
         {
-            Name = name;
             this.connectionString = connectionString;
         }
 
-        public string Name { get; }
-
-        // Opened on first use, and again after Close.
         public DbConnection Connection
         {
             get
             {
                 if (connection == null)
                     connection = new SqliteConnection(connectionString);
-                if (connection.State != ConnectionState.Open)
-                    connection.Open();
                 return connection;
             }
         }
@@ -49,8 +42,6 @@ namespace GeneXus.Data
             if (connection != null)
                 connection.Close();
         }
-
-        public bool IsOpen => connection != null && connection.State == ConnectionState.Open;
     }
 
     public static class DataStoreUtil
@@ -61,7 +52,7 @@ namespace GeneXus.Data
             foreach (ConnectionStringSettings settings in ConfigurationManager.ConnectionStrings)
             {
                 if (settings.ProviderName == "Mono.Data.Sqlite")
-                    context.DataStores[settings.Name] = new GxDataStore(settings.Name, settings.ConnectionString);
+                    context.DataStores[settings.Name] = new GxDataStore(settings.ConnectionString);
             }
         }
     }
@@ -139,6 +130,9 @@ namespace GeneXus.Data.NTier
             IGxDataStore dataStore = context.GetDataStore(helper.getDataStoreName());
             if (dataStore == null)
                 throw new InvalidOperationException("Data store '" + helper.getDataStoreName() + "' is not configured");
+            // Opened on first use, and again after the context closed it.
+            if (dataStore.Connection.State != ConnectionState.Open)
+                dataStore.Connection.Open();
             using (DbCommand command = dataStore.Connection.CreateCommand())
             {
                 command.CommandText = cursors[cursor].Sql;

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Threading;
@@ -189,7 +190,7 @@ public class LiquidacionTests : IDisposable
         long callerDoc = Doc("A", "2026-01-20", file: "caller.db");
         var callerContext = new GxContext();
         DataStoreUtil.LoadDataStores(callerContext);
-        var callerStore = new GxDataStore("Default", "Data Source=caller.db");
+        var callerStore = new GxDataStore("Data Source=caller.db");
         callerContext.DataStores["Default"] = callerStore;
         long empresaId = 1;
         DateTime fecIni = FecIni, fecFin = FecFin;
@@ -201,7 +202,7 @@ public class LiquidacionTests : IDisposable
         ExcelWorksheet sheet = Read(filename);
         Assert.Equal((double)callerDoc, Cell(sheet, 3, 24));
         Assert.Null(Cell(sheet, 4, 1));
-        Assert.True(callerStore.IsOpen);
+        Assert.Equal(ConnectionState.Open, callerStore.Connection.State);
     }
 
     [Fact]
