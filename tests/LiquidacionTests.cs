@@ -28,19 +28,14 @@ public class LiquidacionTests : IDisposable
         dir = Path.Combine(Path.GetTempPath(), "liquidacion-" + Guid.NewGuid().ToString("N"));
         Directory.CreateDirectory(dir);
         Environment.CurrentDirectory = dir;
-        CreateDatabase("liquidacion.db", schema);
-        CreateDatabase("caller.db", schema);
+        Sql("liquidacion.db", schema);
+        Sql("caller.db", schema);
     }
 
     public void Dispose()
     {
         Environment.CurrentDirectory = previousDirectory;
         try { Directory.Delete(dir, true); } catch (IOException) { }
-    }
-
-    private static void CreateDatabase(string file, string schema)
-    {
-        Sql(file, schema);
     }
 
     private static void Sql(string file, string sql, params object[] values)
@@ -65,8 +60,8 @@ public class LiquidacionTests : IDisposable
         Sql(file, "INSERT INTO FECab (FECabId, EmpresaId, FEFechaAlta, FEFacturaEsExterna, FECabEstadoFactura, FEIDDocFchEmis, " +
             "FEIDDocTipoCFE, FEIDDocSerie, FEIDDocNro, FEIDDOCIndCobPropia, FEEMICdgDGISucur, FERECTipoDocRecep, FERECDocRecep, " +
             "FERECRznSocRecep, FETOTTpoMoneda, FETOTTpoCambio, FETOTMntNetoIVATasaBasica, FETOTMntIVATasaBasica, FETOTMntTotal) " +
-            "VALUES (@p0, @p1, @p2, 0, @p3, @p2, @p4, 'A', @p5, @p6, 7, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14)",
-            id, empresa, fecha, estado, tipo, 1000 + id, cobPropia, tipoDocRecep, "DOC" + id, "Cliente " + id,
+            "VALUES (@p0, @p1, @p2, @p3, @p4, @p2, @p5, @p6, @p7, @p8, @p9, @p10, @p11, @p12, @p13, @p14, @p15, @p16, @p17)",
+            id, empresa, fecha, 0, estado, tipo, "A", 1000 + id, cobPropia, 7, tipoDocRecep, "DOC" + id, "Cliente " + id,
             moneda, tpoCambio, total * 0.8m, total * 0.2m, total);
         return id;
     }
@@ -225,7 +220,8 @@ public class LiquidacionTests : IDisposable
         Doc("A", "2026-01-05", moneda: "UYU", tpoCambio: 3);
         Doc("A", "2026-01-10", moneda: "USD", tpoCambio: 39);
         Doc("A", "2026-01-20", moneda: "USD", tpoCambio: 38.5m);
-        Sql("liquidacion.db", "INSERT INTO Cotizacion VALUES ('USD', '2026-01-09', 40.25), ('USD', '2026-01-10', 41), ('EUR', '2026-01-19', 45)");
+        Sql("liquidacion.db", "INSERT INTO Cotizacion VALUES (@p0, @p1, @p2), (@p0, @p3, @p4), (@p5, @p6, @p7)",
+            "USD", "2026-01-09", 40.25m, "2026-01-10", 41m, "EUR", "2026-01-19", 45m);
 
         ExcelWorksheet sheet = Run();
 
@@ -264,7 +260,7 @@ public class LiquidacionTests : IDisposable
         Doc("A", "2026-01-05", tipo: 111);
         Doc("A", "2026-01-06", tipo: 112);
         Doc("A", "2026-01-07", tipo: 113);
-        Sql("liquidacion.db", "INSERT INTO TipoCFE VALUES (111, 'e-Factura'), (112, '')");
+        Sql("liquidacion.db", "INSERT INTO TipoCFE VALUES (@p0, @p1), (@p2, @p3)", 111, "e-Factura", 112, "");
 
         ExcelWorksheet sheet = Run();
 
