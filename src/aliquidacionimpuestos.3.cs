@@ -322,10 +322,10 @@ namespace GeneXus.Programs {
 				AV35XLS.get_Cells(AV30fila, 32, 1, 1).Number = (double)(A35FETOTTpoCambio);
 				pr_default.readNext(0);
 			}
-			// One is added to the row number, and the next write adds one more, which leaves one
-			// blank row between this status group and the next.
+			// Two is added to the row number, which leaves two blank rows between this status group
+			// and the next.
 			pr_default.close(0);
-			AV30fila = (long)(AV30fila+1);
+			AV30fila = (long)(AV30fila+2);
 			/* Using cursor P007O3 */
 			pr_default.execute(1, new Object[] {AV38empresaId, AV29fi, AV28Ff});
 			while ( (pr_default.getStatus(1) != 101) )
@@ -508,7 +508,7 @@ namespace GeneXus.Programs {
 				pr_default.readNext(1);
 			}
 			pr_default.close(1);
-			AV30fila = (long)(AV30fila+1);
+			AV30fila = (long)(AV30fila+2);
 			/* Using cursor P007O4 */
 			pr_default.execute(2, new Object[] {AV38empresaId, AV29fi, AV28Ff});
 			while ( (pr_default.getStatus(2) != 101) )
@@ -689,7 +689,7 @@ namespace GeneXus.Programs {
 				pr_default.readNext(2);
 			}
 			pr_default.close(2);
-			AV30fila = (long)(AV30fila+1);
+			AV30fila = (long)(AV30fila+2);
 			/* Using cursor P007O5 */
 			pr_default.execute(3, new Object[] {AV38empresaId, AV29fi, AV28Ff});
 			while ( (pr_default.getStatus(3) != 101) )
@@ -870,7 +870,7 @@ namespace GeneXus.Programs {
 				pr_default.readNext(3);
 			}
 			pr_default.close(3);
-			AV30fila = (long)(AV30fila+1);
+			AV30fila = (long)(AV30fila+2);
 			/* Using cursor P007O6 */
 			pr_default.execute(4, new Object[] {AV38empresaId, AV29fi, AV28Ff});
 			while ( (pr_default.getStatus(4) != 101) )
@@ -1051,7 +1051,7 @@ namespace GeneXus.Programs {
 				pr_default.readNext(4);
 			}
 			pr_default.close(4);
-			AV30fila = (long)(AV30fila+1);
+			AV30fila = (long)(AV30fila+2);
 			/* Using cursor P007O7 */
 			pr_default.execute(5, new Object[] {AV38empresaId, AV29fi, AV28Ff});
 			while ( (pr_default.getStatus(5) != 101) )
@@ -1231,9 +1231,8 @@ namespace GeneXus.Programs {
 				AV35XLS.get_Cells(AV30fila, 32, 1, 1).Number = (double)(A35FETOTTpoCambio);
 				pr_default.readNext(5);
 			}
-			// No row gap is added after this group, so the next group's first row follows directly
-			// with no blank row.
 			pr_default.close(5);
+			AV30fila = (long)(AV30fila+2);
 			/* Using cursor P007O8 */
 			pr_default.execute(6, new Object[] {AV38empresaId, AV29fi, AV28Ff});
 			while ( (pr_default.getStatus(6) != 101) )

@@ -88,7 +88,7 @@ public class LiquidacionTests : IDisposable
     }
 
     [Fact]
-    public void Execute_WritesEachStatusGroupInOrderWithOneBlankRowBetween()
+    public void Execute_WritesEachStatusGroupInOrderWithTwoBlankRowsBetween()
     {
         Doc("O", "2026-01-15");
         Doc("F", "2026-01-15");
@@ -110,17 +110,17 @@ public class LiquidacionTests : IDisposable
         Assert.Equal(FecFin, sheet.Cells[1, 10].GetValue<DateTime>());
         Assert.Equal("Fecha", Cell(sheet, 2, 1));
         Assert.Equal("Tipo Cambio Original Documento", Cell(sheet, 2, 32));
-        // Group 0, ordered by issue date, then one row for each other group, a blank row after
-        // each group but FUERA DE SOBRE.
+        // Group 0, ordered by issue date, then one row for each other group, two blank rows
+        // after each group.
         object[][] expected = {
             new object[] { 3, "01/01/2026", 8.0, null },
             new object[] { 4, "31/01/2026", 7.0, null },
-            new object[] { 6, "15/01/2026", 6.0, "RECHAZADO POR DGI" },
-            new object[] { 8, "15/01/2026", 5.0, "ERROR PREVIO AL FIRMAR" },
-            new object[] { 10, "15/01/2026", 4.0, "CONSULTA TOKEN" },
-            new object[] { 12, "15/01/2026", 3.0, "PENDIENTE EN SOBRE" },
-            new object[] { 14, "15/01/2026", 2.0, "FUERA DE SOBRE" },
-            new object[] { 15, "15/01/2026", 1.0, "COMPROBANTE OBSERVADO" },
+            new object[] { 7, "15/01/2026", 6.0, "RECHAZADO POR DGI" },
+            new object[] { 10, "15/01/2026", 5.0, "ERROR PREVIO AL FIRMAR" },
+            new object[] { 13, "15/01/2026", 4.0, "CONSULTA TOKEN" },
+            new object[] { 16, "15/01/2026", 3.0, "PENDIENTE EN SOBRE" },
+            new object[] { 19, "15/01/2026", 2.0, "FUERA DE SOBRE" },
+            new object[] { 22, "15/01/2026", 1.0, "COMPROBANTE OBSERVADO" },
         };
         foreach (object[] row in expected)
         {
@@ -141,7 +141,7 @@ public class LiquidacionTests : IDisposable
         Assert.Equal(100.0, Cell(sheet, 3, 21));
         Assert.Equal(7.0, Cell(sheet, 3, 28));
         Assert.Equal("UYU", Cell(sheet, 3, 29));
-        foreach (int blank in new[] { 5, 7, 9, 11, 13, 16 })
+        foreach (int blank in new[] { 5, 6, 8, 9, 11, 12, 14, 15, 17, 18, 20, 21 })
             Assert.Null(Cell(sheet, blank, 1));
     }
 
