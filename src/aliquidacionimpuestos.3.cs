@@ -35,11 +35,14 @@ namespace GeneXus.Programs {
 			AV16FETOTMntIVAOtra = 0;
 			AV24FETOTMntTotal = 0;
 			AV26FETOTMntTotRetenido = 0;
+			AV25FETOTMntTotCredFisc = 0;
 			AV27FETOTMontoNF = 0;
 			AV23FETOTMntPagar = 0;
 			// Row 1 holds the title and period, and row 2 holds the column headers. Data starts at
 			// row 3 because the row number is increased before each write.
 			AV30fila = 2;
+			// The stop flag starts clear, so an earlier run's error does not end this one early.
+			returnInSub = false;
 			// The file is opened before S11740 runs, so an early return leaves it open and
 			// unsaved.
 			AV35XLS.Open(AV31Filename) ;

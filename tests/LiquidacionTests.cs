@@ -212,6 +212,15 @@ public class LiquidacionTests : IDisposable
 
         Assert.Equal("", filename);
         Assert.Contains("file name", errorMessage);
+
+        // The same object run again with a good file name writes the workbook.
+        var procedure = new aliquidacionimpuestos();
+        procedure.execute(ref empresaId, ref fecIni, ref fecFin, ref filename, out errorMessage);
+        filename = "liquidacion.xlsx";
+        procedure.execute(ref empresaId, ref fecIni, ref fecFin, ref filename, out errorMessage);
+
+        Assert.Equal("", errorMessage);
+        Assert.Equal("10/01/2026", Cell(Read(filename), 3, 1));
     }
 
     [Fact]
