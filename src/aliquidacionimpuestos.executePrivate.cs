@@ -61,10 +61,10 @@ namespace GeneXus.Programs {
 			// The period dates have their time part reset, so the cells show whole days only.
 			GXt_dtime1 = DateTimeUtil.ResetTime(AV12FecIni);
 			// The date format is set again before each date cell is written.
-			AV35XLS.SetDateFormat(context, (short)(8), 5, 0, 3, "/", ":", " ");
+			AV35XLS.SetDateFormat(context, 8, 5, 0, 3, "/", ":", " ");
 			AV35XLS.get_Cells(1, 9, 1, 1).Date = GXt_dtime1;
 			GXt_dtime1 = DateTimeUtil.ResetTime(AV10FecFin);
-			AV35XLS.SetDateFormat(context, (short)(8), 5, 0, 3, "/", ":", " ");
+			AV35XLS.SetDateFormat(context, 8, 5, 0, 3, "/", ":", " ");
 			AV35XLS.get_Cells(1, 10, 1, 1).Date = GXt_dtime1;
 			// Columns 8, 26 and 31 get no header and are never filled, so they stay blank as
 			// spacers.
@@ -194,7 +194,7 @@ namespace GeneXus.Programs {
 					// A zero from getcotizacion means no rate was found for that day. The
 					// document's own exchange rate is used instead, so a missing quote never
 					// zeroes a foreign-currency row.
-					if ( AV9factor == Convert.ToDecimal( 0) )
+					if ( AV9factor == 0 )
 					{
 						AV9factor = A35FETOTTpoCambio;
 					}
@@ -206,7 +206,7 @@ namespace GeneXus.Programs {
 				}
 				else if ( A4FEIDDocTipoCFE == 102 || A4FEIDDocTipoCFE == 112 || A4FEIDDocTipoCFE == 202 || A4FEIDDocTipoCFE == 212 || A4FEIDDocTipoCFE == 122 || A4FEIDDocTipoCFE == 222 )
 				{
-					AV9factor = (decimal)(AV9factor*(-1));
+					AV9factor = AV9factor*(-1);
 				}
 				else
 				{
@@ -253,34 +253,34 @@ namespace GeneXus.Programs {
 				}
 				// Each running total adds the amount times the signed factor. With a factor of 0,
 				// the document adds nothing.
-				AV18FETOTMntIVATasaMin = (decimal)(AV18FETOTMntIVATasaMin+(A45FETOTMntIVATasaMin*AV9factor));
-				AV17FETOTMntIVATasaBasica = (decimal)(AV17FETOTMntIVATasaBasica+(A46FETOTMntIVATasaBasica*AV9factor));
-				AV22FETOTMntNoGrv = (decimal)(AV22FETOTMntNoGrv+(A36FETOTMntNoGrv*AV9factor));
-				AV13FETOTMntExpoyAsim = (decimal)(AV13FETOTMntExpoyAsim+(A37FETOTMntExpoyAsim*AV9factor));
-				AV14FETOTMntImpuestoPerc = (decimal)(AV14FETOTMntImpuestoPerc+(A38FETOTMntImpuestoPerc*AV9factor));
-				AV15FETOTMntIVaenSusp = (decimal)(AV15FETOTMntIVaenSusp+(A39FETOTMntIVaenSusp*AV9factor));
-				AV21FETOTMntNetoIvaTasaMin = (decimal)(AV21FETOTMntNetoIvaTasaMin+(A40FETOTMntNetoIvaTasaMin*AV9factor));
-				AV20FETOTMntNetoIVATasaBasica = (decimal)(AV20FETOTMntNetoIVATasaBasica+(A41FETOTMntNetoIVATasaBasica*AV9factor));
-				AV19FETOTMntNetoIVAOtra = (decimal)(AV19FETOTMntNetoIVAOtra+(A42FETOTMntNetoIVAOtra*AV9factor));
-				AV16FETOTMntIVAOtra = (decimal)(AV16FETOTMntIVAOtra+(A47FETOTMntIVAOtra*AV9factor));
-				AV24FETOTMntTotal = (decimal)(AV24FETOTMntTotal+(A48FETOTMntTotal*AV9factor));
-				AV26FETOTMntTotRetenido = (decimal)(AV26FETOTMntTotRetenido+(A49FETOTMntTotRetenido*AV9factor));
-				AV25FETOTMntTotCredFisc = (decimal)(AV25FETOTMntTotCredFisc+(A433FETOTMntTotCredFisc*AV9factor));
-				AV27FETOTMontoNF = (decimal)(AV27FETOTMontoNF+(A54FETOTMontoNF*AV9factor));
-				AV23FETOTMntPagar = (decimal)(AV23FETOTMntPagar+(A55FETOTMntPagar*AV9factor));
+				AV18FETOTMntIVATasaMin = AV18FETOTMntIVATasaMin+(A45FETOTMntIVATasaMin*AV9factor);
+				AV17FETOTMntIVATasaBasica = AV17FETOTMntIVATasaBasica+(A46FETOTMntIVATasaBasica*AV9factor);
+				AV22FETOTMntNoGrv = AV22FETOTMntNoGrv+(A36FETOTMntNoGrv*AV9factor);
+				AV13FETOTMntExpoyAsim = AV13FETOTMntExpoyAsim+(A37FETOTMntExpoyAsim*AV9factor);
+				AV14FETOTMntImpuestoPerc = AV14FETOTMntImpuestoPerc+(A38FETOTMntImpuestoPerc*AV9factor);
+				AV15FETOTMntIVaenSusp = AV15FETOTMntIVaenSusp+(A39FETOTMntIVaenSusp*AV9factor);
+				AV21FETOTMntNetoIvaTasaMin = AV21FETOTMntNetoIvaTasaMin+(A40FETOTMntNetoIvaTasaMin*AV9factor);
+				AV20FETOTMntNetoIVATasaBasica = AV20FETOTMntNetoIVATasaBasica+(A41FETOTMntNetoIVATasaBasica*AV9factor);
+				AV19FETOTMntNetoIVAOtra = AV19FETOTMntNetoIVAOtra+(A42FETOTMntNetoIVAOtra*AV9factor);
+				AV16FETOTMntIVAOtra = AV16FETOTMntIVAOtra+(A47FETOTMntIVAOtra*AV9factor);
+				AV24FETOTMntTotal = AV24FETOTMntTotal+(A48FETOTMntTotal*AV9factor);
+				AV26FETOTMntTotRetenido = AV26FETOTMntTotRetenido+(A49FETOTMntTotRetenido*AV9factor);
+				AV25FETOTMntTotCredFisc = AV25FETOTMntTotCredFisc+(A433FETOTMntTotCredFisc*AV9factor);
+				AV27FETOTMontoNF = AV27FETOTMontoNF+(A54FETOTMontoNF*AV9factor);
+				AV23FETOTMntPagar = AV23FETOTMntPagar+(A55FETOTMntPagar*AV9factor);
 				// The row number moves down before any cell is written, so the first data row is
 				// 3, just under the header row 2.
-				AV30fila = (long)(AV30fila+1);
+				AV30fila = AV30fila+1;
 				// The date is written as formatted text rather than as a date cell, so the
 				// spreadsheet will not sort it as a date.
 				AV35XLS.get_Cells(AV30fila, 1, 1, 1).Text = context.localUtil.DToC( A7FEIDDocFchEmis, 2, "/");
 				// StringUtil.Str with length 3 fits the three-digit type codes used above, so 101
 				// gives "(101) ".
-				AV35XLS.get_Cells(AV30fila, 2, 1, 1).Text = "("+StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0))+") "+AV32NomCFE;
+				AV35XLS.get_Cells(AV30fila, 2, 1, 1).Text = "("+StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0))+") "+AV32NomCFE;
 				AV35XLS.get_Cells(AV30fila, 3, 1, 1).Text = A5FEIDDocSerie;
 				// The document number is written as a number, so any leading zeros in it are not
 				// shown.
-				AV35XLS.get_Cells(AV30fila, 4, 1, 1).Number = (double)(A6FEIDDocNro);
+				AV35XLS.get_Cells(AV30fila, 4, 1, 1).Number = A6FEIDDocNro;
 				AV35XLS.get_Cells(AV30fila, 5, 1, 1).Text = StringUtil.Trim( AV34tipoDoc);
 				AV35XLS.get_Cells(AV30fila, 6, 1, 1).Text = A27FERECDocRecep;
 				AV35XLS.get_Cells(AV30fila, 7, 1, 1).Text = A28FERECRznSocRecep;
@@ -299,7 +299,7 @@ namespace GeneXus.Programs {
 				AV35XLS.get_Cells(AV30fila, 21, 1, 1).Number = (double)(A48FETOTMntTotal*AV9factor);
 				AV35XLS.get_Cells(AV30fila, 22, 1, 1).Number = (double)(A54FETOTMontoNF*AV9factor);
 				AV35XLS.get_Cells(AV30fila, 23, 1, 1).Number = (double)(A55FETOTMntPagar*AV9factor);
-				AV35XLS.get_Cells(AV30fila, 24, 1, 1).Number = (double)(A3FECabId);
+				AV35XLS.get_Cells(AV30fila, 24, 1, 1).Number = A3FECabId;
 				// Own-collection documents are marked "RECIBO" in column 25, and their type cell
 				// is coloured blue so they stand out in the list.
 				if ( A519FEIDDOCIndCobPropia == 1 )
@@ -307,12 +307,12 @@ namespace GeneXus.Programs {
 					AV35XLS.get_Cells(AV30fila, 25, 1, 1).Text = "RECIBO";
 					AV35XLS.get_Cells(AV30fila, 2, 1, 1).Color = GXUtil.RGB( 0, 88, 250);
 				}
-				AV35XLS.get_Cells(AV30fila, 28, 1, 1).Number = (double)(A21FEEMICdgDGISucur);
+				AV35XLS.get_Cells(AV30fila, 28, 1, 1).Number = A21FEEMICdgDGISucur;
 				AV35XLS.get_Cells(AV30fila, 29, 1, 1).Text = A34FETOTTpoMoneda;
 				// Column 30 always shows the rate as a positive number, even though the factor was
 				// negated for credit-type documents. A factor of -40 is written as 40, and 0 stays
 				// 0.
-				if ( AV9factor < Convert.ToDecimal( 0) )
+				if ( AV9factor < 0 )
 				{
 					AV35XLS.get_Cells(AV30fila, 30, 1, 1).Number = (double)(AV9factor*(-1));
 				}
@@ -328,7 +328,7 @@ namespace GeneXus.Programs {
 			// Two is added to the row number, which leaves two blank rows between this status group
 			// and the next.
 			pr_default.close(0);
-			AV30fila = (long)(AV30fila+2);
+			AV30fila = AV30fila+2;
 			/* Using cursor P007O3 */
 			pr_default.execute(1, new Object[] {AV38empresaId, AV29fi, AV28Ff});
 			while ( (pr_default.getStatus(1) != 101) )
@@ -404,7 +404,7 @@ namespace GeneXus.Programs {
 					GXt_decimal2 = AV9factor;
 					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  GXt_decimal2) ;
 					AV9factor = GXt_decimal2;
-					if ( AV9factor == Convert.ToDecimal( 0) )
+					if ( AV9factor == 0 )
 					{
 						AV9factor = A35FETOTTpoCambio;
 					}
@@ -414,7 +414,7 @@ namespace GeneXus.Programs {
 				}
 				else if ( A4FEIDDocTipoCFE == 102 || A4FEIDDocTipoCFE == 112 || A4FEIDDocTipoCFE == 202 || A4FEIDDocTipoCFE == 212 || A4FEIDDocTipoCFE == 122 || A4FEIDDocTipoCFE == 222 )
 				{
-					AV9factor = (decimal)(AV9factor*(-1));
+					AV9factor = AV9factor*(-1);
 				}
 				else
 				{
@@ -450,26 +450,26 @@ namespace GeneXus.Programs {
 				{
 					AV34tipoDoc = "DNI";
 				}
-				AV18FETOTMntIVATasaMin = (decimal)(AV18FETOTMntIVATasaMin+(A45FETOTMntIVATasaMin*AV9factor));
-				AV17FETOTMntIVATasaBasica = (decimal)(AV17FETOTMntIVATasaBasica+(A46FETOTMntIVATasaBasica*AV9factor));
-				AV22FETOTMntNoGrv = (decimal)(AV22FETOTMntNoGrv+(A36FETOTMntNoGrv*AV9factor));
-				AV13FETOTMntExpoyAsim = (decimal)(AV13FETOTMntExpoyAsim+(A37FETOTMntExpoyAsim*AV9factor));
-				AV14FETOTMntImpuestoPerc = (decimal)(AV14FETOTMntImpuestoPerc+(A38FETOTMntImpuestoPerc*AV9factor));
-				AV15FETOTMntIVaenSusp = (decimal)(AV15FETOTMntIVaenSusp+(A39FETOTMntIVaenSusp*AV9factor));
-				AV21FETOTMntNetoIvaTasaMin = (decimal)(AV21FETOTMntNetoIvaTasaMin+(A40FETOTMntNetoIvaTasaMin*AV9factor));
-				AV20FETOTMntNetoIVATasaBasica = (decimal)(AV20FETOTMntNetoIVATasaBasica+(A41FETOTMntNetoIVATasaBasica*AV9factor));
-				AV19FETOTMntNetoIVAOtra = (decimal)(AV19FETOTMntNetoIVAOtra+(A42FETOTMntNetoIVAOtra*AV9factor));
-				AV16FETOTMntIVAOtra = (decimal)(AV16FETOTMntIVAOtra+(A47FETOTMntIVAOtra*AV9factor));
-				AV24FETOTMntTotal = (decimal)(AV24FETOTMntTotal+(A48FETOTMntTotal*AV9factor));
-				AV26FETOTMntTotRetenido = (decimal)(AV26FETOTMntTotRetenido+(A49FETOTMntTotRetenido*AV9factor));
-				AV25FETOTMntTotCredFisc = (decimal)(AV25FETOTMntTotCredFisc+(A433FETOTMntTotCredFisc*AV9factor));
-				AV27FETOTMontoNF = (decimal)(AV27FETOTMontoNF+(A54FETOTMontoNF*AV9factor));
-				AV23FETOTMntPagar = (decimal)(AV23FETOTMntPagar+(A55FETOTMntPagar*AV9factor));
-				AV30fila = (long)(AV30fila+1);
+				AV18FETOTMntIVATasaMin = AV18FETOTMntIVATasaMin+(A45FETOTMntIVATasaMin*AV9factor);
+				AV17FETOTMntIVATasaBasica = AV17FETOTMntIVATasaBasica+(A46FETOTMntIVATasaBasica*AV9factor);
+				AV22FETOTMntNoGrv = AV22FETOTMntNoGrv+(A36FETOTMntNoGrv*AV9factor);
+				AV13FETOTMntExpoyAsim = AV13FETOTMntExpoyAsim+(A37FETOTMntExpoyAsim*AV9factor);
+				AV14FETOTMntImpuestoPerc = AV14FETOTMntImpuestoPerc+(A38FETOTMntImpuestoPerc*AV9factor);
+				AV15FETOTMntIVaenSusp = AV15FETOTMntIVaenSusp+(A39FETOTMntIVaenSusp*AV9factor);
+				AV21FETOTMntNetoIvaTasaMin = AV21FETOTMntNetoIvaTasaMin+(A40FETOTMntNetoIvaTasaMin*AV9factor);
+				AV20FETOTMntNetoIVATasaBasica = AV20FETOTMntNetoIVATasaBasica+(A41FETOTMntNetoIVATasaBasica*AV9factor);
+				AV19FETOTMntNetoIVAOtra = AV19FETOTMntNetoIVAOtra+(A42FETOTMntNetoIVAOtra*AV9factor);
+				AV16FETOTMntIVAOtra = AV16FETOTMntIVAOtra+(A47FETOTMntIVAOtra*AV9factor);
+				AV24FETOTMntTotal = AV24FETOTMntTotal+(A48FETOTMntTotal*AV9factor);
+				AV26FETOTMntTotRetenido = AV26FETOTMntTotRetenido+(A49FETOTMntTotRetenido*AV9factor);
+				AV25FETOTMntTotCredFisc = AV25FETOTMntTotCredFisc+(A433FETOTMntTotCredFisc*AV9factor);
+				AV27FETOTMontoNF = AV27FETOTMontoNF+(A54FETOTMontoNF*AV9factor);
+				AV23FETOTMntPagar = AV23FETOTMntPagar+(A55FETOTMntPagar*AV9factor);
+				AV30fila = AV30fila+1;
 				AV35XLS.get_Cells(AV30fila, 1, 1, 1).Text = context.localUtil.DToC( A7FEIDDocFchEmis, 2, "/");
-				AV35XLS.get_Cells(AV30fila, 2, 1, 1).Text = "("+StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0))+") "+AV32NomCFE;
+				AV35XLS.get_Cells(AV30fila, 2, 1, 1).Text = "("+StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0))+") "+AV32NomCFE;
 				AV35XLS.get_Cells(AV30fila, 3, 1, 1).Text = A5FEIDDocSerie;
-				AV35XLS.get_Cells(AV30fila, 4, 1, 1).Number = (double)(A6FEIDDocNro);
+				AV35XLS.get_Cells(AV30fila, 4, 1, 1).Number = A6FEIDDocNro;
 				AV35XLS.get_Cells(AV30fila, 5, 1, 1).Text = StringUtil.Trim( AV34tipoDoc);
 				AV35XLS.get_Cells(AV30fila, 6, 1, 1).Text = A27FERECDocRecep;
 				AV35XLS.get_Cells(AV30fila, 7, 1, 1).Text = A28FERECRznSocRecep;
@@ -488,7 +488,7 @@ namespace GeneXus.Programs {
 				AV35XLS.get_Cells(AV30fila, 21, 1, 1).Number = (double)(A48FETOTMntTotal*AV9factor);
 				AV35XLS.get_Cells(AV30fila, 22, 1, 1).Number = (double)(A54FETOTMontoNF*AV9factor);
 				AV35XLS.get_Cells(AV30fila, 23, 1, 1).Number = (double)(A55FETOTMntPagar*AV9factor);
-				AV35XLS.get_Cells(AV30fila, 24, 1, 1).Number = (double)(A3FECabId);
+				AV35XLS.get_Cells(AV30fila, 24, 1, 1).Number = A3FECabId;
 				if ( A519FEIDDOCIndCobPropia == 1 )
 				{
 					AV35XLS.get_Cells(AV30fila, 25, 1, 1).Text = "RECIBO";
@@ -497,9 +497,9 @@ namespace GeneXus.Programs {
 				// Each group from the second cursor on labels column 27 with its fixed status
 				// text. The first group leaves that column empty.
 				AV35XLS.get_Cells(AV30fila, 27, 1, 1).Text = "RECHAZADO POR DGI";
-				AV35XLS.get_Cells(AV30fila, 28, 1, 1).Number = (double)(A21FEEMICdgDGISucur);
+				AV35XLS.get_Cells(AV30fila, 28, 1, 1).Number = A21FEEMICdgDGISucur;
 				AV35XLS.get_Cells(AV30fila, 29, 1, 1).Text = A34FETOTTpoMoneda;
-				if ( AV9factor < Convert.ToDecimal( 0) )
+				if ( AV9factor < 0 )
 				{
 					AV35XLS.get_Cells(AV30fila, 30, 1, 1).Number = (double)(AV9factor*(-1));
 				}
@@ -511,7 +511,7 @@ namespace GeneXus.Programs {
 				pr_default.readNext(1);
 			}
 			pr_default.close(1);
-			AV30fila = (long)(AV30fila+2);
+			AV30fila = AV30fila+2;
 			/* Using cursor P007O4 */
 			pr_default.execute(2, new Object[] {AV38empresaId, AV29fi, AV28Ff});
 			while ( (pr_default.getStatus(2) != 101) )
@@ -587,7 +587,7 @@ namespace GeneXus.Programs {
 					GXt_decimal2 = AV9factor;
 					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  GXt_decimal2) ;
 					AV9factor = GXt_decimal2;
-					if ( AV9factor == Convert.ToDecimal( 0) )
+					if ( AV9factor == 0 )
 					{
 						AV9factor = A35FETOTTpoCambio;
 					}
@@ -597,7 +597,7 @@ namespace GeneXus.Programs {
 				}
 				else if ( A4FEIDDocTipoCFE == 102 || A4FEIDDocTipoCFE == 112 || A4FEIDDocTipoCFE == 202 || A4FEIDDocTipoCFE == 212 || A4FEIDDocTipoCFE == 122 || A4FEIDDocTipoCFE == 222 )
 				{
-					AV9factor = (decimal)(AV9factor*(-1));
+					AV9factor = AV9factor*(-1);
 				}
 				else
 				{
@@ -633,26 +633,26 @@ namespace GeneXus.Programs {
 				{
 					AV34tipoDoc = "DNI";
 				}
-				AV18FETOTMntIVATasaMin = (decimal)(AV18FETOTMntIVATasaMin+(A45FETOTMntIVATasaMin*AV9factor));
-				AV17FETOTMntIVATasaBasica = (decimal)(AV17FETOTMntIVATasaBasica+(A46FETOTMntIVATasaBasica*AV9factor));
-				AV22FETOTMntNoGrv = (decimal)(AV22FETOTMntNoGrv+(A36FETOTMntNoGrv*AV9factor));
-				AV13FETOTMntExpoyAsim = (decimal)(AV13FETOTMntExpoyAsim+(A37FETOTMntExpoyAsim*AV9factor));
-				AV14FETOTMntImpuestoPerc = (decimal)(AV14FETOTMntImpuestoPerc+(A38FETOTMntImpuestoPerc*AV9factor));
-				AV15FETOTMntIVaenSusp = (decimal)(AV15FETOTMntIVaenSusp+(A39FETOTMntIVaenSusp*AV9factor));
-				AV21FETOTMntNetoIvaTasaMin = (decimal)(AV21FETOTMntNetoIvaTasaMin+(A40FETOTMntNetoIvaTasaMin*AV9factor));
-				AV20FETOTMntNetoIVATasaBasica = (decimal)(AV20FETOTMntNetoIVATasaBasica+(A41FETOTMntNetoIVATasaBasica*AV9factor));
-				AV19FETOTMntNetoIVAOtra = (decimal)(AV19FETOTMntNetoIVAOtra+(A42FETOTMntNetoIVAOtra*AV9factor));
-				AV16FETOTMntIVAOtra = (decimal)(AV16FETOTMntIVAOtra+(A47FETOTMntIVAOtra*AV9factor));
-				AV24FETOTMntTotal = (decimal)(AV24FETOTMntTotal+(A48FETOTMntTotal*AV9factor));
-				AV26FETOTMntTotRetenido = (decimal)(AV26FETOTMntTotRetenido+(A49FETOTMntTotRetenido*AV9factor));
-				AV25FETOTMntTotCredFisc = (decimal)(AV25FETOTMntTotCredFisc+(A433FETOTMntTotCredFisc*AV9factor));
-				AV27FETOTMontoNF = (decimal)(AV27FETOTMontoNF+(A54FETOTMontoNF*AV9factor));
-				AV23FETOTMntPagar = (decimal)(AV23FETOTMntPagar+(A55FETOTMntPagar*AV9factor));
-				AV30fila = (long)(AV30fila+1);
+				AV18FETOTMntIVATasaMin = AV18FETOTMntIVATasaMin+(A45FETOTMntIVATasaMin*AV9factor);
+				AV17FETOTMntIVATasaBasica = AV17FETOTMntIVATasaBasica+(A46FETOTMntIVATasaBasica*AV9factor);
+				AV22FETOTMntNoGrv = AV22FETOTMntNoGrv+(A36FETOTMntNoGrv*AV9factor);
+				AV13FETOTMntExpoyAsim = AV13FETOTMntExpoyAsim+(A37FETOTMntExpoyAsim*AV9factor);
+				AV14FETOTMntImpuestoPerc = AV14FETOTMntImpuestoPerc+(A38FETOTMntImpuestoPerc*AV9factor);
+				AV15FETOTMntIVaenSusp = AV15FETOTMntIVaenSusp+(A39FETOTMntIVaenSusp*AV9factor);
+				AV21FETOTMntNetoIvaTasaMin = AV21FETOTMntNetoIvaTasaMin+(A40FETOTMntNetoIvaTasaMin*AV9factor);
+				AV20FETOTMntNetoIVATasaBasica = AV20FETOTMntNetoIVATasaBasica+(A41FETOTMntNetoIVATasaBasica*AV9factor);
+				AV19FETOTMntNetoIVAOtra = AV19FETOTMntNetoIVAOtra+(A42FETOTMntNetoIVAOtra*AV9factor);
+				AV16FETOTMntIVAOtra = AV16FETOTMntIVAOtra+(A47FETOTMntIVAOtra*AV9factor);
+				AV24FETOTMntTotal = AV24FETOTMntTotal+(A48FETOTMntTotal*AV9factor);
+				AV26FETOTMntTotRetenido = AV26FETOTMntTotRetenido+(A49FETOTMntTotRetenido*AV9factor);
+				AV25FETOTMntTotCredFisc = AV25FETOTMntTotCredFisc+(A433FETOTMntTotCredFisc*AV9factor);
+				AV27FETOTMontoNF = AV27FETOTMontoNF+(A54FETOTMontoNF*AV9factor);
+				AV23FETOTMntPagar = AV23FETOTMntPagar+(A55FETOTMntPagar*AV9factor);
+				AV30fila = AV30fila+1;
 				AV35XLS.get_Cells(AV30fila, 1, 1, 1).Text = context.localUtil.DToC( A7FEIDDocFchEmis, 2, "/");
-				AV35XLS.get_Cells(AV30fila, 2, 1, 1).Text = "("+StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0))+") "+AV32NomCFE;
+				AV35XLS.get_Cells(AV30fila, 2, 1, 1).Text = "("+StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0))+") "+AV32NomCFE;
 				AV35XLS.get_Cells(AV30fila, 3, 1, 1).Text = A5FEIDDocSerie;
-				AV35XLS.get_Cells(AV30fila, 4, 1, 1).Number = (double)(A6FEIDDocNro);
+				AV35XLS.get_Cells(AV30fila, 4, 1, 1).Number = A6FEIDDocNro;
 				AV35XLS.get_Cells(AV30fila, 5, 1, 1).Text = StringUtil.Trim( AV34tipoDoc);
 				AV35XLS.get_Cells(AV30fila, 6, 1, 1).Text = A27FERECDocRecep;
 				AV35XLS.get_Cells(AV30fila, 7, 1, 1).Text = A28FERECRznSocRecep;
@@ -671,16 +671,16 @@ namespace GeneXus.Programs {
 				AV35XLS.get_Cells(AV30fila, 21, 1, 1).Number = (double)(A48FETOTMntTotal*AV9factor);
 				AV35XLS.get_Cells(AV30fila, 22, 1, 1).Number = (double)(A54FETOTMontoNF*AV9factor);
 				AV35XLS.get_Cells(AV30fila, 23, 1, 1).Number = (double)(A55FETOTMntPagar*AV9factor);
-				AV35XLS.get_Cells(AV30fila, 24, 1, 1).Number = (double)(A3FECabId);
+				AV35XLS.get_Cells(AV30fila, 24, 1, 1).Number = A3FECabId;
 				if ( A519FEIDDOCIndCobPropia == 1 )
 				{
 					AV35XLS.get_Cells(AV30fila, 25, 1, 1).Text = "RECIBO";
 					AV35XLS.get_Cells(AV30fila, 2, 1, 1).Color = GXUtil.RGB( 0, 88, 250);
 				}
 				AV35XLS.get_Cells(AV30fila, 27, 1, 1).Text = "ERROR PREVIO AL FIRMAR";
-				AV35XLS.get_Cells(AV30fila, 28, 1, 1).Number = (double)(A21FEEMICdgDGISucur);
+				AV35XLS.get_Cells(AV30fila, 28, 1, 1).Number = A21FEEMICdgDGISucur;
 				AV35XLS.get_Cells(AV30fila, 29, 1, 1).Text = A34FETOTTpoMoneda;
-				if ( AV9factor < Convert.ToDecimal( 0) )
+				if ( AV9factor < 0 )
 				{
 					AV35XLS.get_Cells(AV30fila, 30, 1, 1).Number = (double)(AV9factor*(-1));
 				}
@@ -692,7 +692,7 @@ namespace GeneXus.Programs {
 				pr_default.readNext(2);
 			}
 			pr_default.close(2);
-			AV30fila = (long)(AV30fila+2);
+			AV30fila = AV30fila+2;
 			/* Using cursor P007O5 */
 			pr_default.execute(3, new Object[] {AV38empresaId, AV29fi, AV28Ff});
 			while ( (pr_default.getStatus(3) != 101) )
@@ -768,7 +768,7 @@ namespace GeneXus.Programs {
 					GXt_decimal2 = AV9factor;
 					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  GXt_decimal2) ;
 					AV9factor = GXt_decimal2;
-					if ( AV9factor == Convert.ToDecimal( 0) )
+					if ( AV9factor == 0 )
 					{
 						AV9factor = A35FETOTTpoCambio;
 					}
@@ -778,7 +778,7 @@ namespace GeneXus.Programs {
 				}
 				else if ( A4FEIDDocTipoCFE == 102 || A4FEIDDocTipoCFE == 112 || A4FEIDDocTipoCFE == 202 || A4FEIDDocTipoCFE == 212 || A4FEIDDocTipoCFE == 122 || A4FEIDDocTipoCFE == 222 )
 				{
-					AV9factor = (decimal)(AV9factor*(-1));
+					AV9factor = AV9factor*(-1);
 				}
 				else
 				{
@@ -814,26 +814,26 @@ namespace GeneXus.Programs {
 				{
 					AV34tipoDoc = "DNI";
 				}
-				AV18FETOTMntIVATasaMin = (decimal)(AV18FETOTMntIVATasaMin+(A45FETOTMntIVATasaMin*AV9factor));
-				AV17FETOTMntIVATasaBasica = (decimal)(AV17FETOTMntIVATasaBasica+(A46FETOTMntIVATasaBasica*AV9factor));
-				AV22FETOTMntNoGrv = (decimal)(AV22FETOTMntNoGrv+(A36FETOTMntNoGrv*AV9factor));
-				AV13FETOTMntExpoyAsim = (decimal)(AV13FETOTMntExpoyAsim+(A37FETOTMntExpoyAsim*AV9factor));
-				AV14FETOTMntImpuestoPerc = (decimal)(AV14FETOTMntImpuestoPerc+(A38FETOTMntImpuestoPerc*AV9factor));
-				AV15FETOTMntIVaenSusp = (decimal)(AV15FETOTMntIVaenSusp+(A39FETOTMntIVaenSusp*AV9factor));
-				AV21FETOTMntNetoIvaTasaMin = (decimal)(AV21FETOTMntNetoIvaTasaMin+(A40FETOTMntNetoIvaTasaMin*AV9factor));
-				AV20FETOTMntNetoIVATasaBasica = (decimal)(AV20FETOTMntNetoIVATasaBasica+(A41FETOTMntNetoIVATasaBasica*AV9factor));
-				AV19FETOTMntNetoIVAOtra = (decimal)(AV19FETOTMntNetoIVAOtra+(A42FETOTMntNetoIVAOtra*AV9factor));
-				AV16FETOTMntIVAOtra = (decimal)(AV16FETOTMntIVAOtra+(A47FETOTMntIVAOtra*AV9factor));
-				AV24FETOTMntTotal = (decimal)(AV24FETOTMntTotal+(A48FETOTMntTotal*AV9factor));
-				AV26FETOTMntTotRetenido = (decimal)(AV26FETOTMntTotRetenido+(A49FETOTMntTotRetenido*AV9factor));
-				AV25FETOTMntTotCredFisc = (decimal)(AV25FETOTMntTotCredFisc+(A433FETOTMntTotCredFisc*AV9factor));
-				AV27FETOTMontoNF = (decimal)(AV27FETOTMontoNF+(A54FETOTMontoNF*AV9factor));
-				AV23FETOTMntPagar = (decimal)(AV23FETOTMntPagar+(A55FETOTMntPagar*AV9factor));
-				AV30fila = (long)(AV30fila+1);
+				AV18FETOTMntIVATasaMin = AV18FETOTMntIVATasaMin+(A45FETOTMntIVATasaMin*AV9factor);
+				AV17FETOTMntIVATasaBasica = AV17FETOTMntIVATasaBasica+(A46FETOTMntIVATasaBasica*AV9factor);
+				AV22FETOTMntNoGrv = AV22FETOTMntNoGrv+(A36FETOTMntNoGrv*AV9factor);
+				AV13FETOTMntExpoyAsim = AV13FETOTMntExpoyAsim+(A37FETOTMntExpoyAsim*AV9factor);
+				AV14FETOTMntImpuestoPerc = AV14FETOTMntImpuestoPerc+(A38FETOTMntImpuestoPerc*AV9factor);
+				AV15FETOTMntIVaenSusp = AV15FETOTMntIVaenSusp+(A39FETOTMntIVaenSusp*AV9factor);
+				AV21FETOTMntNetoIvaTasaMin = AV21FETOTMntNetoIvaTasaMin+(A40FETOTMntNetoIvaTasaMin*AV9factor);
+				AV20FETOTMntNetoIVATasaBasica = AV20FETOTMntNetoIVATasaBasica+(A41FETOTMntNetoIVATasaBasica*AV9factor);
+				AV19FETOTMntNetoIVAOtra = AV19FETOTMntNetoIVAOtra+(A42FETOTMntNetoIVAOtra*AV9factor);
+				AV16FETOTMntIVAOtra = AV16FETOTMntIVAOtra+(A47FETOTMntIVAOtra*AV9factor);
+				AV24FETOTMntTotal = AV24FETOTMntTotal+(A48FETOTMntTotal*AV9factor);
+				AV26FETOTMntTotRetenido = AV26FETOTMntTotRetenido+(A49FETOTMntTotRetenido*AV9factor);
+				AV25FETOTMntTotCredFisc = AV25FETOTMntTotCredFisc+(A433FETOTMntTotCredFisc*AV9factor);
+				AV27FETOTMontoNF = AV27FETOTMontoNF+(A54FETOTMontoNF*AV9factor);
+				AV23FETOTMntPagar = AV23FETOTMntPagar+(A55FETOTMntPagar*AV9factor);
+				AV30fila = AV30fila+1;
 				AV35XLS.get_Cells(AV30fila, 1, 1, 1).Text = context.localUtil.DToC( A7FEIDDocFchEmis, 2, "/");
-				AV35XLS.get_Cells(AV30fila, 2, 1, 1).Text = "("+StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0))+") "+AV32NomCFE;
+				AV35XLS.get_Cells(AV30fila, 2, 1, 1).Text = "("+StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0))+") "+AV32NomCFE;
 				AV35XLS.get_Cells(AV30fila, 3, 1, 1).Text = A5FEIDDocSerie;
-				AV35XLS.get_Cells(AV30fila, 4, 1, 1).Number = (double)(A6FEIDDocNro);
+				AV35XLS.get_Cells(AV30fila, 4, 1, 1).Number = A6FEIDDocNro;
 				AV35XLS.get_Cells(AV30fila, 5, 1, 1).Text = StringUtil.Trim( AV34tipoDoc);
 				AV35XLS.get_Cells(AV30fila, 6, 1, 1).Text = A27FERECDocRecep;
 				AV35XLS.get_Cells(AV30fila, 7, 1, 1).Text = A28FERECRznSocRecep;
@@ -852,16 +852,16 @@ namespace GeneXus.Programs {
 				AV35XLS.get_Cells(AV30fila, 21, 1, 1).Number = (double)(A48FETOTMntTotal*AV9factor);
 				AV35XLS.get_Cells(AV30fila, 22, 1, 1).Number = (double)(A54FETOTMontoNF*AV9factor);
 				AV35XLS.get_Cells(AV30fila, 23, 1, 1).Number = (double)(A55FETOTMntPagar*AV9factor);
-				AV35XLS.get_Cells(AV30fila, 24, 1, 1).Number = (double)(A3FECabId);
+				AV35XLS.get_Cells(AV30fila, 24, 1, 1).Number = A3FECabId;
 				if ( A519FEIDDOCIndCobPropia == 1 )
 				{
 					AV35XLS.get_Cells(AV30fila, 25, 1, 1).Text = "RECIBO";
 					AV35XLS.get_Cells(AV30fila, 2, 1, 1).Color = GXUtil.RGB( 0, 88, 250);
 				}
 				AV35XLS.get_Cells(AV30fila, 27, 1, 1).Text = "CONSULTA TOKEN";
-				AV35XLS.get_Cells(AV30fila, 28, 1, 1).Number = (double)(A21FEEMICdgDGISucur);
+				AV35XLS.get_Cells(AV30fila, 28, 1, 1).Number = A21FEEMICdgDGISucur;
 				AV35XLS.get_Cells(AV30fila, 29, 1, 1).Text = A34FETOTTpoMoneda;
-				if ( AV9factor < Convert.ToDecimal( 0) )
+				if ( AV9factor < 0 )
 				{
 					AV35XLS.get_Cells(AV30fila, 30, 1, 1).Number = (double)(AV9factor*(-1));
 				}
@@ -873,7 +873,7 @@ namespace GeneXus.Programs {
 				pr_default.readNext(3);
 			}
 			pr_default.close(3);
-			AV30fila = (long)(AV30fila+2);
+			AV30fila = AV30fila+2;
 			/* Using cursor P007O6 */
 			pr_default.execute(4, new Object[] {AV38empresaId, AV29fi, AV28Ff});
 			while ( (pr_default.getStatus(4) != 101) )
@@ -949,7 +949,7 @@ namespace GeneXus.Programs {
 					GXt_decimal2 = AV9factor;
 					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  GXt_decimal2) ;
 					AV9factor = GXt_decimal2;
-					if ( AV9factor == Convert.ToDecimal( 0) )
+					if ( AV9factor == 0 )
 					{
 						AV9factor = A35FETOTTpoCambio;
 					}
@@ -959,7 +959,7 @@ namespace GeneXus.Programs {
 				}
 				else if ( A4FEIDDocTipoCFE == 102 || A4FEIDDocTipoCFE == 112 || A4FEIDDocTipoCFE == 202 || A4FEIDDocTipoCFE == 212 || A4FEIDDocTipoCFE == 122 || A4FEIDDocTipoCFE == 222 )
 				{
-					AV9factor = (decimal)(AV9factor*(-1));
+					AV9factor = AV9factor*(-1);
 				}
 				else
 				{
@@ -995,26 +995,26 @@ namespace GeneXus.Programs {
 				{
 					AV34tipoDoc = "DNI";
 				}
-				AV18FETOTMntIVATasaMin = (decimal)(AV18FETOTMntIVATasaMin+(A45FETOTMntIVATasaMin*AV9factor));
-				AV17FETOTMntIVATasaBasica = (decimal)(AV17FETOTMntIVATasaBasica+(A46FETOTMntIVATasaBasica*AV9factor));
-				AV22FETOTMntNoGrv = (decimal)(AV22FETOTMntNoGrv+(A36FETOTMntNoGrv*AV9factor));
-				AV13FETOTMntExpoyAsim = (decimal)(AV13FETOTMntExpoyAsim+(A37FETOTMntExpoyAsim*AV9factor));
-				AV14FETOTMntImpuestoPerc = (decimal)(AV14FETOTMntImpuestoPerc+(A38FETOTMntImpuestoPerc*AV9factor));
-				AV15FETOTMntIVaenSusp = (decimal)(AV15FETOTMntIVaenSusp+(A39FETOTMntIVaenSusp*AV9factor));
-				AV21FETOTMntNetoIvaTasaMin = (decimal)(AV21FETOTMntNetoIvaTasaMin+(A40FETOTMntNetoIvaTasaMin*AV9factor));
-				AV20FETOTMntNetoIVATasaBasica = (decimal)(AV20FETOTMntNetoIVATasaBasica+(A41FETOTMntNetoIVATasaBasica*AV9factor));
-				AV19FETOTMntNetoIVAOtra = (decimal)(AV19FETOTMntNetoIVAOtra+(A42FETOTMntNetoIVAOtra*AV9factor));
-				AV16FETOTMntIVAOtra = (decimal)(AV16FETOTMntIVAOtra+(A47FETOTMntIVAOtra*AV9factor));
-				AV24FETOTMntTotal = (decimal)(AV24FETOTMntTotal+(A48FETOTMntTotal*AV9factor));
-				AV26FETOTMntTotRetenido = (decimal)(AV26FETOTMntTotRetenido+(A49FETOTMntTotRetenido*AV9factor));
-				AV25FETOTMntTotCredFisc = (decimal)(AV25FETOTMntTotCredFisc+(A433FETOTMntTotCredFisc*AV9factor));
-				AV27FETOTMontoNF = (decimal)(AV27FETOTMontoNF+(A54FETOTMontoNF*AV9factor));
-				AV23FETOTMntPagar = (decimal)(AV23FETOTMntPagar+(A55FETOTMntPagar*AV9factor));
-				AV30fila = (long)(AV30fila+1);
+				AV18FETOTMntIVATasaMin = AV18FETOTMntIVATasaMin+(A45FETOTMntIVATasaMin*AV9factor);
+				AV17FETOTMntIVATasaBasica = AV17FETOTMntIVATasaBasica+(A46FETOTMntIVATasaBasica*AV9factor);
+				AV22FETOTMntNoGrv = AV22FETOTMntNoGrv+(A36FETOTMntNoGrv*AV9factor);
+				AV13FETOTMntExpoyAsim = AV13FETOTMntExpoyAsim+(A37FETOTMntExpoyAsim*AV9factor);
+				AV14FETOTMntImpuestoPerc = AV14FETOTMntImpuestoPerc+(A38FETOTMntImpuestoPerc*AV9factor);
+				AV15FETOTMntIVaenSusp = AV15FETOTMntIVaenSusp+(A39FETOTMntIVaenSusp*AV9factor);
+				AV21FETOTMntNetoIvaTasaMin = AV21FETOTMntNetoIvaTasaMin+(A40FETOTMntNetoIvaTasaMin*AV9factor);
+				AV20FETOTMntNetoIVATasaBasica = AV20FETOTMntNetoIVATasaBasica+(A41FETOTMntNetoIVATasaBasica*AV9factor);
+				AV19FETOTMntNetoIVAOtra = AV19FETOTMntNetoIVAOtra+(A42FETOTMntNetoIVAOtra*AV9factor);
+				AV16FETOTMntIVAOtra = AV16FETOTMntIVAOtra+(A47FETOTMntIVAOtra*AV9factor);
+				AV24FETOTMntTotal = AV24FETOTMntTotal+(A48FETOTMntTotal*AV9factor);
+				AV26FETOTMntTotRetenido = AV26FETOTMntTotRetenido+(A49FETOTMntTotRetenido*AV9factor);
+				AV25FETOTMntTotCredFisc = AV25FETOTMntTotCredFisc+(A433FETOTMntTotCredFisc*AV9factor);
+				AV27FETOTMontoNF = AV27FETOTMontoNF+(A54FETOTMontoNF*AV9factor);
+				AV23FETOTMntPagar = AV23FETOTMntPagar+(A55FETOTMntPagar*AV9factor);
+				AV30fila = AV30fila+1;
 				AV35XLS.get_Cells(AV30fila, 1, 1, 1).Text = context.localUtil.DToC( A7FEIDDocFchEmis, 2, "/");
-				AV35XLS.get_Cells(AV30fila, 2, 1, 1).Text = "("+StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0))+") "+AV32NomCFE;
+				AV35XLS.get_Cells(AV30fila, 2, 1, 1).Text = "("+StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0))+") "+AV32NomCFE;
 				AV35XLS.get_Cells(AV30fila, 3, 1, 1).Text = A5FEIDDocSerie;
-				AV35XLS.get_Cells(AV30fila, 4, 1, 1).Number = (double)(A6FEIDDocNro);
+				AV35XLS.get_Cells(AV30fila, 4, 1, 1).Number = A6FEIDDocNro;
 				AV35XLS.get_Cells(AV30fila, 5, 1, 1).Text = StringUtil.Trim( AV34tipoDoc);
 				AV35XLS.get_Cells(AV30fila, 6, 1, 1).Text = A27FERECDocRecep;
 				AV35XLS.get_Cells(AV30fila, 7, 1, 1).Text = A28FERECRznSocRecep;
@@ -1033,16 +1033,16 @@ namespace GeneXus.Programs {
 				AV35XLS.get_Cells(AV30fila, 21, 1, 1).Number = (double)(A48FETOTMntTotal*AV9factor);
 				AV35XLS.get_Cells(AV30fila, 22, 1, 1).Number = (double)(A54FETOTMontoNF*AV9factor);
 				AV35XLS.get_Cells(AV30fila, 23, 1, 1).Number = (double)(A55FETOTMntPagar*AV9factor);
-				AV35XLS.get_Cells(AV30fila, 24, 1, 1).Number = (double)(A3FECabId);
+				AV35XLS.get_Cells(AV30fila, 24, 1, 1).Number = A3FECabId;
 				if ( A519FEIDDOCIndCobPropia == 1 )
 				{
 					AV35XLS.get_Cells(AV30fila, 25, 1, 1).Text = "RECIBO";
 					AV35XLS.get_Cells(AV30fila, 2, 1, 1).Color = GXUtil.RGB( 0, 88, 250);
 				}
 				AV35XLS.get_Cells(AV30fila, 27, 1, 1).Text = "PENDIENTE EN SOBRE";
-				AV35XLS.get_Cells(AV30fila, 28, 1, 1).Number = (double)(A21FEEMICdgDGISucur);
+				AV35XLS.get_Cells(AV30fila, 28, 1, 1).Number = A21FEEMICdgDGISucur;
 				AV35XLS.get_Cells(AV30fila, 29, 1, 1).Text = A34FETOTTpoMoneda;
-				if ( AV9factor < Convert.ToDecimal( 0) )
+				if ( AV9factor < 0 )
 				{
 					AV35XLS.get_Cells(AV30fila, 30, 1, 1).Number = (double)(AV9factor*(-1));
 				}
@@ -1054,7 +1054,7 @@ namespace GeneXus.Programs {
 				pr_default.readNext(4);
 			}
 			pr_default.close(4);
-			AV30fila = (long)(AV30fila+2);
+			AV30fila = AV30fila+2;
 			/* Using cursor P007O7 */
 			pr_default.execute(5, new Object[] {AV38empresaId, AV29fi, AV28Ff});
 			while ( (pr_default.getStatus(5) != 101) )
@@ -1130,7 +1130,7 @@ namespace GeneXus.Programs {
 					GXt_decimal2 = AV9factor;
 					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  GXt_decimal2) ;
 					AV9factor = GXt_decimal2;
-					if ( AV9factor == Convert.ToDecimal( 0) )
+					if ( AV9factor == 0 )
 					{
 						AV9factor = A35FETOTTpoCambio;
 					}
@@ -1140,7 +1140,7 @@ namespace GeneXus.Programs {
 				}
 				else if ( A4FEIDDocTipoCFE == 102 || A4FEIDDocTipoCFE == 112 || A4FEIDDocTipoCFE == 202 || A4FEIDDocTipoCFE == 212 || A4FEIDDocTipoCFE == 122 || A4FEIDDocTipoCFE == 222 )
 				{
-					AV9factor = (decimal)(AV9factor*(-1));
+					AV9factor = AV9factor*(-1);
 				}
 				else
 				{
@@ -1176,26 +1176,26 @@ namespace GeneXus.Programs {
 				{
 					AV34tipoDoc = "DNI";
 				}
-				AV18FETOTMntIVATasaMin = (decimal)(AV18FETOTMntIVATasaMin+(A45FETOTMntIVATasaMin*AV9factor));
-				AV17FETOTMntIVATasaBasica = (decimal)(AV17FETOTMntIVATasaBasica+(A46FETOTMntIVATasaBasica*AV9factor));
-				AV22FETOTMntNoGrv = (decimal)(AV22FETOTMntNoGrv+(A36FETOTMntNoGrv*AV9factor));
-				AV13FETOTMntExpoyAsim = (decimal)(AV13FETOTMntExpoyAsim+(A37FETOTMntExpoyAsim*AV9factor));
-				AV14FETOTMntImpuestoPerc = (decimal)(AV14FETOTMntImpuestoPerc+(A38FETOTMntImpuestoPerc*AV9factor));
-				AV15FETOTMntIVaenSusp = (decimal)(AV15FETOTMntIVaenSusp+(A39FETOTMntIVaenSusp*AV9factor));
-				AV21FETOTMntNetoIvaTasaMin = (decimal)(AV21FETOTMntNetoIvaTasaMin+(A40FETOTMntNetoIvaTasaMin*AV9factor));
-				AV20FETOTMntNetoIVATasaBasica = (decimal)(AV20FETOTMntNetoIVATasaBasica+(A41FETOTMntNetoIVATasaBasica*AV9factor));
-				AV19FETOTMntNetoIVAOtra = (decimal)(AV19FETOTMntNetoIVAOtra+(A42FETOTMntNetoIVAOtra*AV9factor));
-				AV16FETOTMntIVAOtra = (decimal)(AV16FETOTMntIVAOtra+(A47FETOTMntIVAOtra*AV9factor));
-				AV24FETOTMntTotal = (decimal)(AV24FETOTMntTotal+(A48FETOTMntTotal*AV9factor));
-				AV26FETOTMntTotRetenido = (decimal)(AV26FETOTMntTotRetenido+(A49FETOTMntTotRetenido*AV9factor));
-				AV25FETOTMntTotCredFisc = (decimal)(AV25FETOTMntTotCredFisc+(A433FETOTMntTotCredFisc*AV9factor));
-				AV27FETOTMontoNF = (decimal)(AV27FETOTMontoNF+(A54FETOTMontoNF*AV9factor));
-				AV23FETOTMntPagar = (decimal)(AV23FETOTMntPagar+(A55FETOTMntPagar*AV9factor));
-				AV30fila = (long)(AV30fila+1);
+				AV18FETOTMntIVATasaMin = AV18FETOTMntIVATasaMin+(A45FETOTMntIVATasaMin*AV9factor);
+				AV17FETOTMntIVATasaBasica = AV17FETOTMntIVATasaBasica+(A46FETOTMntIVATasaBasica*AV9factor);
+				AV22FETOTMntNoGrv = AV22FETOTMntNoGrv+(A36FETOTMntNoGrv*AV9factor);
+				AV13FETOTMntExpoyAsim = AV13FETOTMntExpoyAsim+(A37FETOTMntExpoyAsim*AV9factor);
+				AV14FETOTMntImpuestoPerc = AV14FETOTMntImpuestoPerc+(A38FETOTMntImpuestoPerc*AV9factor);
+				AV15FETOTMntIVaenSusp = AV15FETOTMntIVaenSusp+(A39FETOTMntIVaenSusp*AV9factor);
+				AV21FETOTMntNetoIvaTasaMin = AV21FETOTMntNetoIvaTasaMin+(A40FETOTMntNetoIvaTasaMin*AV9factor);
+				AV20FETOTMntNetoIVATasaBasica = AV20FETOTMntNetoIVATasaBasica+(A41FETOTMntNetoIVATasaBasica*AV9factor);
+				AV19FETOTMntNetoIVAOtra = AV19FETOTMntNetoIVAOtra+(A42FETOTMntNetoIVAOtra*AV9factor);
+				AV16FETOTMntIVAOtra = AV16FETOTMntIVAOtra+(A47FETOTMntIVAOtra*AV9factor);
+				AV24FETOTMntTotal = AV24FETOTMntTotal+(A48FETOTMntTotal*AV9factor);
+				AV26FETOTMntTotRetenido = AV26FETOTMntTotRetenido+(A49FETOTMntTotRetenido*AV9factor);
+				AV25FETOTMntTotCredFisc = AV25FETOTMntTotCredFisc+(A433FETOTMntTotCredFisc*AV9factor);
+				AV27FETOTMontoNF = AV27FETOTMontoNF+(A54FETOTMontoNF*AV9factor);
+				AV23FETOTMntPagar = AV23FETOTMntPagar+(A55FETOTMntPagar*AV9factor);
+				AV30fila = AV30fila+1;
 				AV35XLS.get_Cells(AV30fila, 1, 1, 1).Text = context.localUtil.DToC( A7FEIDDocFchEmis, 2, "/");
-				AV35XLS.get_Cells(AV30fila, 2, 1, 1).Text = "("+StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0))+") "+AV32NomCFE;
+				AV35XLS.get_Cells(AV30fila, 2, 1, 1).Text = "("+StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0))+") "+AV32NomCFE;
 				AV35XLS.get_Cells(AV30fila, 3, 1, 1).Text = A5FEIDDocSerie;
-				AV35XLS.get_Cells(AV30fila, 4, 1, 1).Number = (double)(A6FEIDDocNro);
+				AV35XLS.get_Cells(AV30fila, 4, 1, 1).Number = A6FEIDDocNro;
 				AV35XLS.get_Cells(AV30fila, 5, 1, 1).Text = StringUtil.Trim( AV34tipoDoc);
 				AV35XLS.get_Cells(AV30fila, 6, 1, 1).Text = A27FERECDocRecep;
 				AV35XLS.get_Cells(AV30fila, 7, 1, 1).Text = A28FERECRznSocRecep;
@@ -1214,16 +1214,16 @@ namespace GeneXus.Programs {
 				AV35XLS.get_Cells(AV30fila, 21, 1, 1).Number = (double)(A48FETOTMntTotal*AV9factor);
 				AV35XLS.get_Cells(AV30fila, 22, 1, 1).Number = (double)(A54FETOTMontoNF*AV9factor);
 				AV35XLS.get_Cells(AV30fila, 23, 1, 1).Number = (double)(A55FETOTMntPagar*AV9factor);
-				AV35XLS.get_Cells(AV30fila, 24, 1, 1).Number = (double)(A3FECabId);
+				AV35XLS.get_Cells(AV30fila, 24, 1, 1).Number = A3FECabId;
 				if ( A519FEIDDOCIndCobPropia == 1 )
 				{
 					AV35XLS.get_Cells(AV30fila, 25, 1, 1).Text = "RECIBO";
 					AV35XLS.get_Cells(AV30fila, 2, 1, 1).Color = GXUtil.RGB( 0, 88, 250);
 				}
 				AV35XLS.get_Cells(AV30fila, 27, 1, 1).Text = "FUERA DE SOBRE";
-				AV35XLS.get_Cells(AV30fila, 28, 1, 1).Number = (double)(A21FEEMICdgDGISucur);
+				AV35XLS.get_Cells(AV30fila, 28, 1, 1).Number = A21FEEMICdgDGISucur;
 				AV35XLS.get_Cells(AV30fila, 29, 1, 1).Text = A34FETOTTpoMoneda;
-				if ( AV9factor < Convert.ToDecimal( 0) )
+				if ( AV9factor < 0 )
 				{
 					AV35XLS.get_Cells(AV30fila, 30, 1, 1).Number = (double)(AV9factor*(-1));
 				}
@@ -1235,7 +1235,7 @@ namespace GeneXus.Programs {
 				pr_default.readNext(5);
 			}
 			pr_default.close(5);
-			AV30fila = (long)(AV30fila+2);
+			AV30fila = AV30fila+2;
 			/* Using cursor P007O8 */
 			pr_default.execute(6, new Object[] {AV38empresaId, AV29fi, AV28Ff});
 			while ( (pr_default.getStatus(6) != 101) )
@@ -1311,7 +1311,7 @@ namespace GeneXus.Programs {
 					GXt_decimal2 = AV9factor;
 					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  GXt_decimal2) ;
 					AV9factor = GXt_decimal2;
-					if ( AV9factor == Convert.ToDecimal( 0) )
+					if ( AV9factor == 0 )
 					{
 						AV9factor = A35FETOTTpoCambio;
 					}
@@ -1321,7 +1321,7 @@ namespace GeneXus.Programs {
 				}
 				else if ( A4FEIDDocTipoCFE == 102 || A4FEIDDocTipoCFE == 112 || A4FEIDDocTipoCFE == 202 || A4FEIDDocTipoCFE == 212 || A4FEIDDocTipoCFE == 122 || A4FEIDDocTipoCFE == 222 )
 				{
-					AV9factor = (decimal)(AV9factor*(-1));
+					AV9factor = AV9factor*(-1);
 				}
 				else
 				{
@@ -1357,26 +1357,26 @@ namespace GeneXus.Programs {
 				{
 					AV34tipoDoc = "DNI";
 				}
-				AV18FETOTMntIVATasaMin = (decimal)(AV18FETOTMntIVATasaMin+(A45FETOTMntIVATasaMin*AV9factor));
-				AV17FETOTMntIVATasaBasica = (decimal)(AV17FETOTMntIVATasaBasica+(A46FETOTMntIVATasaBasica*AV9factor));
-				AV22FETOTMntNoGrv = (decimal)(AV22FETOTMntNoGrv+(A36FETOTMntNoGrv*AV9factor));
-				AV13FETOTMntExpoyAsim = (decimal)(AV13FETOTMntExpoyAsim+(A37FETOTMntExpoyAsim*AV9factor));
-				AV14FETOTMntImpuestoPerc = (decimal)(AV14FETOTMntImpuestoPerc+(A38FETOTMntImpuestoPerc*AV9factor));
-				AV15FETOTMntIVaenSusp = (decimal)(AV15FETOTMntIVaenSusp+(A39FETOTMntIVaenSusp*AV9factor));
-				AV21FETOTMntNetoIvaTasaMin = (decimal)(AV21FETOTMntNetoIvaTasaMin+(A40FETOTMntNetoIvaTasaMin*AV9factor));
-				AV20FETOTMntNetoIVATasaBasica = (decimal)(AV20FETOTMntNetoIVATasaBasica+(A41FETOTMntNetoIVATasaBasica*AV9factor));
-				AV19FETOTMntNetoIVAOtra = (decimal)(AV19FETOTMntNetoIVAOtra+(A42FETOTMntNetoIVAOtra*AV9factor));
-				AV16FETOTMntIVAOtra = (decimal)(AV16FETOTMntIVAOtra+(A47FETOTMntIVAOtra*AV9factor));
-				AV24FETOTMntTotal = (decimal)(AV24FETOTMntTotal+(A48FETOTMntTotal*AV9factor));
-				AV26FETOTMntTotRetenido = (decimal)(AV26FETOTMntTotRetenido+(A49FETOTMntTotRetenido*AV9factor));
-				AV25FETOTMntTotCredFisc = (decimal)(AV25FETOTMntTotCredFisc+(A433FETOTMntTotCredFisc*AV9factor));
-				AV27FETOTMontoNF = (decimal)(AV27FETOTMontoNF+(A54FETOTMontoNF*AV9factor));
-				AV23FETOTMntPagar = (decimal)(AV23FETOTMntPagar+(A55FETOTMntPagar*AV9factor));
-				AV30fila = (long)(AV30fila+1);
+				AV18FETOTMntIVATasaMin = AV18FETOTMntIVATasaMin+(A45FETOTMntIVATasaMin*AV9factor);
+				AV17FETOTMntIVATasaBasica = AV17FETOTMntIVATasaBasica+(A46FETOTMntIVATasaBasica*AV9factor);
+				AV22FETOTMntNoGrv = AV22FETOTMntNoGrv+(A36FETOTMntNoGrv*AV9factor);
+				AV13FETOTMntExpoyAsim = AV13FETOTMntExpoyAsim+(A37FETOTMntExpoyAsim*AV9factor);
+				AV14FETOTMntImpuestoPerc = AV14FETOTMntImpuestoPerc+(A38FETOTMntImpuestoPerc*AV9factor);
+				AV15FETOTMntIVaenSusp = AV15FETOTMntIVaenSusp+(A39FETOTMntIVaenSusp*AV9factor);
+				AV21FETOTMntNetoIvaTasaMin = AV21FETOTMntNetoIvaTasaMin+(A40FETOTMntNetoIvaTasaMin*AV9factor);
+				AV20FETOTMntNetoIVATasaBasica = AV20FETOTMntNetoIVATasaBasica+(A41FETOTMntNetoIVATasaBasica*AV9factor);
+				AV19FETOTMntNetoIVAOtra = AV19FETOTMntNetoIVAOtra+(A42FETOTMntNetoIVAOtra*AV9factor);
+				AV16FETOTMntIVAOtra = AV16FETOTMntIVAOtra+(A47FETOTMntIVAOtra*AV9factor);
+				AV24FETOTMntTotal = AV24FETOTMntTotal+(A48FETOTMntTotal*AV9factor);
+				AV26FETOTMntTotRetenido = AV26FETOTMntTotRetenido+(A49FETOTMntTotRetenido*AV9factor);
+				AV25FETOTMntTotCredFisc = AV25FETOTMntTotCredFisc+(A433FETOTMntTotCredFisc*AV9factor);
+				AV27FETOTMontoNF = AV27FETOTMontoNF+(A54FETOTMontoNF*AV9factor);
+				AV23FETOTMntPagar = AV23FETOTMntPagar+(A55FETOTMntPagar*AV9factor);
+				AV30fila = AV30fila+1;
 				AV35XLS.get_Cells(AV30fila, 1, 1, 1).Text = context.localUtil.DToC( A7FEIDDocFchEmis, 2, "/");
-				AV35XLS.get_Cells(AV30fila, 2, 1, 1).Text = "("+StringUtil.Trim( StringUtil.Str( (decimal)(A4FEIDDocTipoCFE), 3, 0))+") "+AV32NomCFE;
+				AV35XLS.get_Cells(AV30fila, 2, 1, 1).Text = "("+StringUtil.Trim( StringUtil.Str( A4FEIDDocTipoCFE, 3, 0))+") "+AV32NomCFE;
 				AV35XLS.get_Cells(AV30fila, 3, 1, 1).Text = A5FEIDDocSerie;
-				AV35XLS.get_Cells(AV30fila, 4, 1, 1).Number = (double)(A6FEIDDocNro);
+				AV35XLS.get_Cells(AV30fila, 4, 1, 1).Number = A6FEIDDocNro;
 				AV35XLS.get_Cells(AV30fila, 5, 1, 1).Text = StringUtil.Trim( AV34tipoDoc);
 				AV35XLS.get_Cells(AV30fila, 6, 1, 1).Text = A27FERECDocRecep;
 				AV35XLS.get_Cells(AV30fila, 7, 1, 1).Text = A28FERECRznSocRecep;
@@ -1395,16 +1395,16 @@ namespace GeneXus.Programs {
 				AV35XLS.get_Cells(AV30fila, 21, 1, 1).Number = (double)(A48FETOTMntTotal*AV9factor);
 				AV35XLS.get_Cells(AV30fila, 22, 1, 1).Number = (double)(A54FETOTMontoNF*AV9factor);
 				AV35XLS.get_Cells(AV30fila, 23, 1, 1).Number = (double)(A55FETOTMntPagar*AV9factor);
-				AV35XLS.get_Cells(AV30fila, 24, 1, 1).Number = (double)(A3FECabId);
+				AV35XLS.get_Cells(AV30fila, 24, 1, 1).Number = A3FECabId;
 				if ( A519FEIDDOCIndCobPropia == 1 )
 				{
 					AV35XLS.get_Cells(AV30fila, 25, 1, 1).Text = "RECIBO";
 					AV35XLS.get_Cells(AV30fila, 2, 1, 1).Color = GXUtil.RGB( 0, 88, 250);
 				}
 				AV35XLS.get_Cells(AV30fila, 27, 1, 1).Text = "COMPROBANTE OBSERVADO";
-				AV35XLS.get_Cells(AV30fila, 28, 1, 1).Number = (double)(A21FEEMICdgDGISucur);
+				AV35XLS.get_Cells(AV30fila, 28, 1, 1).Number = A21FEEMICdgDGISucur;
 				AV35XLS.get_Cells(AV30fila, 29, 1, 1).Text = A34FETOTTpoMoneda;
-				if ( AV9factor < Convert.ToDecimal( 0) )
+				if ( AV9factor < 0 )
 				{
 					AV35XLS.get_Cells(AV30fila, 30, 1, 1).Number = (double)(AV9factor*(-1));
 				}
