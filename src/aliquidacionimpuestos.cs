@@ -100,7 +100,6 @@ namespace GeneXus.Programs
       /// </summary>
       private decimal AV9factor ;
       private decimal AV25FETOTMntTotCredFisc ;
-      private decimal GXt_decimal2 ;
       private string AV31Filename ;
       private string AV8ErrorMessage ;
       private string AV42Pgmname ;
@@ -108,7 +107,6 @@ namespace GeneXus.Programs
       private string A103FECabEstadoFactura ;
       private string AV32NomCFE ;
       private string AV34tipoDoc ;
-      private DateTime GXt_dtime1 ;
       private DateTime AV12FecIni ;
       private DateTime AV10FecFin ;
       private DateTime AV29fi ;

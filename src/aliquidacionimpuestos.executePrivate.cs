@@ -59,13 +59,11 @@ namespace GeneXus.Programs {
 			AV35XLS.get_Cells(1, 7, 1, 1).Text = "DOCUMENTOS RECIBIDIDOS POR EMISORES ELECTRONICOS";
 			AV35XLS.get_Cells(1, 8, 1, 1).Text = "Periodo: ";
 			// The period dates have their time part reset, so the cells show whole days only.
-			GXt_dtime1 = DateTimeUtil.ResetTime(AV12FecIni);
 			// The date format is set again before each date cell is written.
 			AV35XLS.SetDateFormat(context, 8, 5, 0, 3, "/", ":", " ");
-			AV35XLS.get_Cells(1, 9, 1, 1).Date = GXt_dtime1;
-			GXt_dtime1 = DateTimeUtil.ResetTime(AV10FecFin);
+			AV35XLS.get_Cells(1, 9, 1, 1).Date = DateTimeUtil.ResetTime(AV12FecIni);
 			AV35XLS.SetDateFormat(context, 8, 5, 0, 3, "/", ":", " ");
-			AV35XLS.get_Cells(1, 10, 1, 1).Date = GXt_dtime1;
+			AV35XLS.get_Cells(1, 10, 1, 1).Date = DateTimeUtil.ResetTime(AV10FecFin);
 			// Columns 8, 26 and 31 get no header and are never filled, so they stay blank as
 			// spacers.
 			AV35XLS.get_Cells(AV30fila, 1, 1, 1).Text = "Fecha";
@@ -188,9 +186,7 @@ namespace GeneXus.Programs {
 					// itself. An invoice issued on the 10th is converted at the rate stored for
 					// the 9th.
 					AV39FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, -1);
-					GXt_decimal2 = AV9factor;
-					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  GXt_decimal2) ;
-					AV9factor = GXt_decimal2;
+					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  AV9factor) ;
 					// A zero from getcotizacion means no rate was found for that day. The
 					// document's own exchange rate is used instead, so a missing quote never
 					// zeroes a foreign-currency row.
@@ -401,9 +397,7 @@ namespace GeneXus.Programs {
 				else
 				{
 					AV39FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, -1);
-					GXt_decimal2 = AV9factor;
-					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  GXt_decimal2) ;
-					AV9factor = GXt_decimal2;
+					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  AV9factor) ;
 					if ( AV9factor == 0 )
 					{
 						AV9factor = A35FETOTTpoCambio;
@@ -584,9 +578,7 @@ namespace GeneXus.Programs {
 				else
 				{
 					AV39FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, -1);
-					GXt_decimal2 = AV9factor;
-					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  GXt_decimal2) ;
-					AV9factor = GXt_decimal2;
+					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  AV9factor) ;
 					if ( AV9factor == 0 )
 					{
 						AV9factor = A35FETOTTpoCambio;
@@ -765,9 +757,7 @@ namespace GeneXus.Programs {
 				else
 				{
 					AV39FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, -1);
-					GXt_decimal2 = AV9factor;
-					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  GXt_decimal2) ;
-					AV9factor = GXt_decimal2;
+					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  AV9factor) ;
 					if ( AV9factor == 0 )
 					{
 						AV9factor = A35FETOTTpoCambio;
@@ -946,9 +936,7 @@ namespace GeneXus.Programs {
 				else
 				{
 					AV39FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, -1);
-					GXt_decimal2 = AV9factor;
-					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  GXt_decimal2) ;
-					AV9factor = GXt_decimal2;
+					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  AV9factor) ;
 					if ( AV9factor == 0 )
 					{
 						AV9factor = A35FETOTTpoCambio;
@@ -1127,9 +1115,7 @@ namespace GeneXus.Programs {
 				else
 				{
 					AV39FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, -1);
-					GXt_decimal2 = AV9factor;
-					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  GXt_decimal2) ;
-					AV9factor = GXt_decimal2;
+					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  AV9factor) ;
 					if ( AV9factor == 0 )
 					{
 						AV9factor = A35FETOTTpoCambio;
@@ -1308,9 +1294,7 @@ namespace GeneXus.Programs {
 				else
 				{
 					AV39FechaCotizacion = DateTimeUtil.DAdd( A7FEIDDocFchEmis, -1);
-					GXt_decimal2 = AV9factor;
-					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  GXt_decimal2) ;
-					AV9factor = GXt_decimal2;
+					new getcotizacion(context ).execute(  A34FETOTTpoMoneda,  A4FEIDDocTipoCFE,  AV39FechaCotizacion, out  AV9factor) ;
 					if ( AV9factor == 0 )
 					{
 						AV9factor = A35FETOTTpoCambio;

@@ -17,9 +17,6 @@ namespace GeneXus.Programs {
          // The Excel document that the report writes into. It is created here so it exists before
          // any row is processed; this method neither opens nor saves it.
          AV35XLS = new ExcelDocumentI();
-         // GXt_dtime1 is a scratch date slot, reset so that no earlier value carries into this
-         // run.
-         GXt_dtime1 = DateTime.MinValue;
          // AV29fi and AV28Ff start at DateTime.MinValue, the empty date, until they are assigned.
          AV29fi = DateTime.MinValue;
          AV28Ff = DateTime.MinValue;
@@ -571,7 +568,6 @@ namespace GeneXus.Programs {
             }
          );
          // Fixed procedure name, assigned once the data store exists.
-         AV42Pgmname = "ALiquidacionImpuestos";
          AV42Pgmname = "ALiquidacionImpuestos";
          // Clears the context's error code, so a value left by earlier work in the same context is
          // not read as a failure of this procedure.
