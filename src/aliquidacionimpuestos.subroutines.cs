@@ -34,7 +34,8 @@ namespace GeneXus.Programs
 				AV35XLS.Close();
 				// Sets the flag before returning so the calling routine also stops its remaining
 				// steps instead of continuing to write.
-				returnInSub = true; if (true) return;
+				returnInSub = true;
+				return;
 			}
 		}
 		/// <summary>
@@ -226,7 +227,7 @@ namespace GeneXus.Programs
 				// The stored name replaces the fixed one, even when it is empty.
 				AV32NomCFE = A430TipoCFENombre;
 				/* Exiting from a For First loop. */
-				if (true) break;
+				break;
 			}
 			// The cursor is closed on both paths, with or without a row, so it can be executed
 			// again on the next call.

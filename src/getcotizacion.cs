@@ -40,7 +40,7 @@ namespace GeneXus.Programs {
             A503CotizacionValor = P000K2_A503CotizacionValor[0];
             AV11Cotizacion = A503CotizacionValor;
             /* Exiting from a For First loop. */
-            if (true) break;
+            break;
          }
          pr_default.close(0);
          cleanup();
