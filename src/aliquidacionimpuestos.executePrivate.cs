@@ -106,9 +106,9 @@ namespace GeneXus.Programs {
 			new prcdebugfile(context ).execute(  AV42Pgmname, context.localUtil.DToC( AV29fi, 2, "/")+" "+context.localUtil.DToC( AV28Ff, 2, "/")) ;
 			/* Using cursor P007O2 */
 			pr_default.execute(0, new Object[] {AV38empresaId, AV29fi, AV28Ff});
-			// Status 101 marks the end of the cursor. The loop reads one document per pass and
-			// moves on with readNext at the bottom.
-			while ( (pr_default.getStatus(0) != 101) )
+			// The loop reads one document per pass, moves on with readNext at the bottom and stops
+			// at the end of the cursor.
+			while ( (pr_default.getStatus(0) != DataStoreProvider.EndOfCursor) )
 			{
 				A1EmpresaId = P007O2_A1EmpresaId[0];
 				A310FEFacturaEsExterna = P007O2_A310FEFacturaEsExterna[0];
@@ -327,7 +327,7 @@ namespace GeneXus.Programs {
 			AV30fila = AV30fila+2;
 			/* Using cursor P007O3 */
 			pr_default.execute(1, new Object[] {AV38empresaId, AV29fi, AV28Ff});
-			while ( (pr_default.getStatus(1) != 101) )
+			while ( (pr_default.getStatus(1) != DataStoreProvider.EndOfCursor) )
 			{
 				A1EmpresaId = P007O3_A1EmpresaId[0];
 				A310FEFacturaEsExterna = P007O3_A310FEFacturaEsExterna[0];
@@ -508,7 +508,7 @@ namespace GeneXus.Programs {
 			AV30fila = AV30fila+2;
 			/* Using cursor P007O4 */
 			pr_default.execute(2, new Object[] {AV38empresaId, AV29fi, AV28Ff});
-			while ( (pr_default.getStatus(2) != 101) )
+			while ( (pr_default.getStatus(2) != DataStoreProvider.EndOfCursor) )
 			{
 				A1EmpresaId = P007O4_A1EmpresaId[0];
 				A310FEFacturaEsExterna = P007O4_A310FEFacturaEsExterna[0];
@@ -687,7 +687,7 @@ namespace GeneXus.Programs {
 			AV30fila = AV30fila+2;
 			/* Using cursor P007O5 */
 			pr_default.execute(3, new Object[] {AV38empresaId, AV29fi, AV28Ff});
-			while ( (pr_default.getStatus(3) != 101) )
+			while ( (pr_default.getStatus(3) != DataStoreProvider.EndOfCursor) )
 			{
 				A1EmpresaId = P007O5_A1EmpresaId[0];
 				A310FEFacturaEsExterna = P007O5_A310FEFacturaEsExterna[0];
@@ -866,7 +866,7 @@ namespace GeneXus.Programs {
 			AV30fila = AV30fila+2;
 			/* Using cursor P007O6 */
 			pr_default.execute(4, new Object[] {AV38empresaId, AV29fi, AV28Ff});
-			while ( (pr_default.getStatus(4) != 101) )
+			while ( (pr_default.getStatus(4) != DataStoreProvider.EndOfCursor) )
 			{
 				A1EmpresaId = P007O6_A1EmpresaId[0];
 				A310FEFacturaEsExterna = P007O6_A310FEFacturaEsExterna[0];
@@ -1045,7 +1045,7 @@ namespace GeneXus.Programs {
 			AV30fila = AV30fila+2;
 			/* Using cursor P007O7 */
 			pr_default.execute(5, new Object[] {AV38empresaId, AV29fi, AV28Ff});
-			while ( (pr_default.getStatus(5) != 101) )
+			while ( (pr_default.getStatus(5) != DataStoreProvider.EndOfCursor) )
 			{
 				A1EmpresaId = P007O7_A1EmpresaId[0];
 				A310FEFacturaEsExterna = P007O7_A310FEFacturaEsExterna[0];
@@ -1224,7 +1224,7 @@ namespace GeneXus.Programs {
 			AV30fila = AV30fila+2;
 			/* Using cursor P007O8 */
 			pr_default.execute(6, new Object[] {AV38empresaId, AV29fi, AV28Ff});
-			while ( (pr_default.getStatus(6) != 101) )
+			while ( (pr_default.getStatus(6) != DataStoreProvider.EndOfCursor) )
 			{
 				A1EmpresaId = P007O8_A1EmpresaId[0];
 				A310FEFacturaEsExterna = P007O8_A310FEFacturaEsExterna[0];

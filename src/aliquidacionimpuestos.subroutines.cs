@@ -7,6 +7,7 @@ using GeneXus.Metadata;
 using GeneXus.Cryptography;
 using GeneXus.Reorg;
 using GeneXus.Data;
+using GeneXus.Data.NTier;
 using GeneXus.Procedure;
 using GeneXus.XML;
 using GeneXus.Search;
@@ -218,9 +219,9 @@ namespace GeneXus.Programs
 			}
 			/* Using cursor P007O9 */
 			pr_default.execute(7, new Object[] {AV37FEIDDocTipoCFE});
-			// Status 101 means no row was found, so the loop body runs at most once and only when
+			// EndOfCursor means no row was found, so the loop body runs at most once and only when
 			// the code exists in the table.
-			while ( (pr_default.getStatus(7) != 101) )
+			while ( (pr_default.getStatus(7) != DataStoreProvider.EndOfCursor) )
 			{
 				A429TipoCFE = P007O9_A429TipoCFE[0];
 				A430TipoCFENombre = P007O9_A430TipoCFENombre[0];

@@ -35,7 +35,7 @@ namespace GeneXus.Programs {
       {
          /* Using cursor P000K2 */
          pr_default.execute(0, new Object[] {AV8Moneda, AV10Fecha});
-         while ( (pr_default.getStatus(0) != 101) )
+         while ( (pr_default.getStatus(0) != DataStoreProvider.EndOfCursor) )
          {
             A503CotizacionValor = P000K2_A503CotizacionValor[0];
             AV11Cotizacion = A503CotizacionValor;
