@@ -43,11 +43,11 @@ namespace GeneXus.Programs {
 			AV30fila = 2;
 			// The stop flag starts clear, so an earlier run's error does not end this one early.
 			returnInSub = false;
-			// The file is opened before S11740 runs, so an early return leaves it open and
+			// The file is opened before CheckXLSError runs, so an early return leaves it open and
 			// unsaved.
 			AV35XLS.Open(AV31Filename) ;
-			/* Execute user subroutine: S11740 */
-			S11740 ();
+			/* Execute user subroutine: CheckXLSError */
+			CheckXLSError ();
 			if ( returnInSub )
 			{
 				cleanup();
@@ -208,15 +208,15 @@ namespace GeneXus.Programs {
 				{
 					AV9factor = 0;
 				}
-				// AV32NomCFE is cleared before S12750 so that whatever that subroutine leaves in
+				// AV32NomCFE is cleared before SetNomCFE so that whatever that subroutine leaves in
 				// it is appended to the "(type) " label in column 2.
 				AV32NomCFE = "";
-				// S12750 reads the document type through AV37FEIDDocTipoCFE, so this copy must be
+				// SetNomCFE reads the document type through AV37FEIDDocTipoCFE, so this copy must be
 				// made before the call.
 				AV37FEIDDocTipoCFE = A4FEIDDocTipoCFE;
-				/* Execute user subroutine: S12750 */
-				S12750 ();
-				// If S12750 sets returnInSub, the open cursor is closed before cleanup. The rows
+				/* Execute user subroutine: SetNomCFE */
+				SetNomCFE ();
+				// If SetNomCFE sets returnInSub, the open cursor is closed before cleanup. The rows
 				// written so far are not saved, because Save is only reached after the last
 				// cursor.
 				if ( returnInSub )
@@ -416,8 +416,8 @@ namespace GeneXus.Programs {
 				}
 				AV32NomCFE = "";
 				AV37FEIDDocTipoCFE = A4FEIDDocTipoCFE;
-				/* Execute user subroutine: S12750 */
-				S12750 ();
+				/* Execute user subroutine: SetNomCFE */
+				SetNomCFE ();
 				if ( returnInSub )
 				{
 					pr_default.close(1);
@@ -597,8 +597,8 @@ namespace GeneXus.Programs {
 				}
 				AV32NomCFE = "";
 				AV37FEIDDocTipoCFE = A4FEIDDocTipoCFE;
-				/* Execute user subroutine: S12750 */
-				S12750 ();
+				/* Execute user subroutine: SetNomCFE */
+				SetNomCFE ();
 				if ( returnInSub )
 				{
 					pr_default.close(2);
@@ -776,8 +776,8 @@ namespace GeneXus.Programs {
 				}
 				AV32NomCFE = "";
 				AV37FEIDDocTipoCFE = A4FEIDDocTipoCFE;
-				/* Execute user subroutine: S12750 */
-				S12750 ();
+				/* Execute user subroutine: SetNomCFE */
+				SetNomCFE ();
 				if ( returnInSub )
 				{
 					pr_default.close(3);
@@ -955,8 +955,8 @@ namespace GeneXus.Programs {
 				}
 				AV32NomCFE = "";
 				AV37FEIDDocTipoCFE = A4FEIDDocTipoCFE;
-				/* Execute user subroutine: S12750 */
-				S12750 ();
+				/* Execute user subroutine: SetNomCFE */
+				SetNomCFE ();
 				if ( returnInSub )
 				{
 					pr_default.close(4);
@@ -1134,8 +1134,8 @@ namespace GeneXus.Programs {
 				}
 				AV32NomCFE = "";
 				AV37FEIDDocTipoCFE = A4FEIDDocTipoCFE;
-				/* Execute user subroutine: S12750 */
-				S12750 ();
+				/* Execute user subroutine: SetNomCFE */
+				SetNomCFE ();
 				if ( returnInSub )
 				{
 					pr_default.close(5);
@@ -1313,8 +1313,8 @@ namespace GeneXus.Programs {
 				}
 				AV32NomCFE = "";
 				AV37FEIDDocTipoCFE = A4FEIDDocTipoCFE;
-				/* Execute user subroutine: S12750 */
-				S12750 ();
+				/* Execute user subroutine: SetNomCFE */
+				SetNomCFE ();
 				if ( returnInSub )
 				{
 					pr_default.close(6);
@@ -1403,14 +1403,14 @@ namespace GeneXus.Programs {
 			// The workbook is saved once, after all seven cursors. An early return before this
 			// point discards the rows written in this run.
 			AV35XLS.Save();
-			/* Execute user subroutine: S11740 */
-			S11740 ();
+			/* Execute user subroutine: CheckXLSError */
+			CheckXLSError ();
 			if ( returnInSub )
 			{
 				cleanup();
 				return;
 			}
-			// The file is closed only after the second S11740 call returns normally.
+			// The file is closed only after the second CheckXLSError call returns normally.
 			AV35XLS.Close();
 			cleanup();
 		}

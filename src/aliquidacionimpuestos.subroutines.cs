@@ -21,7 +21,7 @@ namespace GeneXus.Programs
 {
 	public partial class aliquidacionimpuestos : GXProcedure
 	{
-		protected void S11740( )
+		protected void CheckXLSError( )
 		{
 			// Runs after a spreadsheet operation. A nonzero error code ends the export: the file
 			// name is cleared so no file is reported to the caller, and the error text is kept as
@@ -44,7 +44,7 @@ namespace GeneXus.Programs
 		/// matching database row overrides them. An unlisted code with no row leaves the previous
 		/// name in place.
 		/// </summary>
-		protected void S12750( )
+		protected void SetNomCFE( )
 		{
 			/* 'TIPO NOMBRE CFE' Routine */
 			if ( AV37FEIDDocTipoCFE == 101 )
