@@ -15,7 +15,6 @@ using System.Web.Security;
 using GeneXus.Resources;
 using GxClasses;
 using GxClasses.Helpers;
-using GeneXus.Programs;
 
 namespace GeneXus.Programs {
 	public partial class aliquidacionimpuestos : GXProcedure 	{
